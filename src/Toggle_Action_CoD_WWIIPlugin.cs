@@ -9,6 +9,8 @@ namespace Tortebex.Toggle_Action_CoD_WWII
     [BepInPlugin("Tortebex.Toggle_Action_CoD_WWII", "Toggle Action CoD WWII", "0.0.0")]
 	public partial class Toggle_Action_CoD_WWIIPlugin : BaseUnityPlugin
     {
+		internal static new BepInEx.Logging.ManualLogSource Logger;
+		internal static string BasePath;
 
 		private void Awake()
 		{
