@@ -24,9 +24,6 @@ namespace Tortebex.Toggle_Action_CoD_WWII
 			OtherLoader.OtherLoader.RegisterDirectLoad(Toggle_Action_CoD_WWIIPlugin.BasePath, "Tortebex.Toggle_Action_CoD_WWII", "", "toggleactioncodwwii", "", "");
 		}
 
-		public Toggle_Action_CoD_WWIIPlugin()
-		{
-		}
         static Toggle_Action_CoD_WWIIPlugin()
 		{
 			// Runs before any instance exists, so BasePath is set before Awake registers assets;
